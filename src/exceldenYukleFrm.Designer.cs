@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace WindowsFormsApp1
+{
+    public partial class exceldenYukleFrm : Form
+    {
+        private SplitContainer splitContainer1;
+        private Button button2;
+        private Button button1;
+        private DataGridView exceldenUrunGrid;
+
+        ZalvetraEntities2 zalvetra=new ZalvetraEntities2();
+        private System.ComponentModel.IContainer components = null;
+
+        public exceldenYukleFrm()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "Excel Dosyası |*.xlsx| Excel Dosyası |*.xls";
+            ofd.Title = "Ürün Dosyasını Seçiniz";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                
+                System.Data.OleDb.OleDbConnection oda = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0;Data Source=" + ofd.FileName + "; Extended Properties='Excel 12.0 xml;HDR=YES;'");
+                oda.Open();
+                string sheetname = (string)oda.GetSchema("tables", new string[] { null, null, null, "TABLE" }).Rows[0]["TABLE_NAME"];
+                System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(string.Format("Select * From [{0}]", sheetname), oda);
+                System.Data.DataTable dtb = new System.Data.DataTable();
+                ad.Fill(dtb);
+                exceldenUrunGrid.DataSource = dtb;
+                oda.Close();
+            }
+
+        }
+
+        private void button2_Click(object sender, System.EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            int i = exceldenUrunGrid.Rows.Count;
+            for (int i1 = 0; i1 < i; i1++)
+            {
+                Urun_Tbl uru=new Urun_Tbl();
+                if (exceldenUrunGrid.Rows[i1].Cells["Id"].Value != null)
+                {
+                    uru.Id = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["Id"].Value);
+                }
+                else
+                {
+                    MessageBox.Show("Id Boş Geçilemez Row = "+(i1 + 1).ToString());
+                    return;
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString() != null)
+                {
+                    uru.UrunAd = exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString();
+                }
+                else
+                {
+                    MessageBox.Show("Urun Adı Boş Geçilemez Row = " + (i1 + 1).ToString());
+                    return;
+                }
+
+
+                if (exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString() != null)
+                {
+                    uru.Barkod = exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString();
+                }
+                else
+                {
+                    MessageBox.Show("Barkod Boş Geçilemez Row = " + (i1 + 1).ToString());
+                    return;
+                }
+
+
+                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value != null)
+                {
+                    uru.SatisFiyati1 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
+                }
+                else
+                {
+                    MessageBox.Show("Satis Fiyati-1  Boş Geçilemez Row = " + (i1 + 1).ToString());
+                    return;
+                }
+
+
+                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value != null)
+                {
+                    uru.SatisFiyati2 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value);
+                }
+                else
+                {
+                    uru.SatisFiyati2 =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value != null)
+                {
+                    uru.kdvDahil =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value);
+                }
+                else
+                {
+                   MessageBox.Show("Kdv Dahil Boş Geçilemez Row =" + (i1 + 1).ToString());
+                                        return;
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value != null)
+                {
+                    uru.kdvHaric =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value);
+                }
+                else
+                {
+                     MessageBox.Show("Kdv Hariç Boş Geçilemez Row =" + (i1 + 1).ToString());
+                                        return;
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value != null)
+                {
+                    uru.kdvOrani =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value);
+                }
+                else
+                {
+                    MessageBox.Show("Kdv Oranı Boş Geçilemez Row =" + (i1 + 1).ToString());
+                                        return;
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value != null)
+                {
+                    uru.StokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
+                }
+                else
+                {
+                     MessageBox.Show("Stok Miktari Boş Geçilemez Row =" + (i1 + 1).ToString());
+                                        return;
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value != null)
+                {
+                    uru.KritikStokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value);
+                }
+                else
+                {
+                    uru.KritikStokMiktari = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
+                }
+
+                if (exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString() != null)
+                {
+                    uru.Kategori = exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString();
+                }
+                else
+                {
+                     MessageBox.Show("Kategori Boş Geçilemez Row =" + (i1 + 1).ToString());
+                                       return;
+                }
+                uru.Birim = exceldenUrunGrid.Rows[i1].Cells["Birim"].Value.ToString();
+                uru.Sinif = exceldenUrunGrid.Rows[i1].Cells["Sinif"].Value.ToString();
+                uru.Tarih = System.DateTime.Now;
+                if (exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value != null)
+                {
+                    uru.Kullanici = exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value.ToString();
+                }
+                else
+                {
+                    uru.Kullanici = "Excel";
+                }
+
+                zalvetra.Urun_Tbl.Add(uru);
+                zalvetra.SaveChanges();
+            }
+            Cursor.Current= Cursors.Default;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
+            this.splitContainer1 = new SplitContainer();
+            this.button2 = new Button();
+            this.button1 = new Button();
+            this.exceldenUrunGrid = new DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.exceldenUrunGrid)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.FixedPanel = FixedPanel.Panel1;
+            this.splitContainer1.Location = new Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = Orientation.Horizontal;
+            this.splitContainer1.Panel1.Controls.Add(this.button2);
+            this.splitContainer1.Panel1.Controls.Add(this.button1);
+            this.splitContainer1.Panel2.Controls.Add(this.exceldenUrunGrid);
+            this.splitContainer1.Size = new Size(1350, 727);
+            this.splitContainer1.SplitterDistance = 74;
+            this.splitContainer1.TabIndex = 0;
+            // 
+            // button2
+            // 
+            this.button2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.button2.Location = new Point(1233, 12);
+            this.button2.Name = "button2";
+            this.button2.Size = new Size(105, 47);
+            this.button2.TabIndex = 0;
+            this.button2.Text = "Kaydet";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new EventHandler(this.button2_Click);
+            // 
+            // button1
+            // 
+            this.button1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.button1.Location = new Point(12, 12);
+            this.button1.Name = "button1";
+            this.button1.Size = new Size(174, 47);
+            this.button1.TabIndex = 0;
+            this.button1.Text = "Excel Dosyasını Seç";
+            this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new EventHandler(this.button1_Click);
+            // 
+            // exceldenUrunGrid
+            // 
+            this.exceldenUrunGrid.AllowUserToAddRows = false;
+            this.exceldenUrunGrid.AllowUserToDeleteRows = false;
+            this.exceldenUrunGrid.AllowUserToResizeRows = false;
+            this.exceldenUrunGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.exceldenUrunGrid.BackgroundColor = SystemColors.InactiveCaption;
+            this.exceldenUrunGrid.BorderStyle = BorderStyle.Fixed3D;
+            this.exceldenUrunGrid.CellBorderStyle = DataGridViewCellBorderStyle.None;
+            headerStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            headerStyle.BackColor = Color.FromArgb(98, 110, 252);
+            headerStyle.Font = new Font("Microsoft Sans Serif", 14.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            headerStyle.ForeColor = SystemColors.WindowText;
+            headerStyle.Padding = new Padding(3);
+            headerStyle.SelectionBackColor = SystemColors.Highlight;
+            headerStyle.SelectionForeColor = SystemColors.HighlightText;
+            headerStyle.WrapMode = DataGridViewTriState.True;
+            this.exceldenUrunGrid.ColumnHeadersDefaultCellStyle = headerStyle;
+            this.exceldenUrunGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.exceldenUrunGrid.Dock = DockStyle.Fill;
+            this.exceldenUrunGrid.EnableHeadersVisualStyles = false;
+            this.exceldenUrunGrid.Location = new Point(0, 0);
+            this.exceldenUrunGrid.Name = "exceldenUrunGrid";
+            this.exceldenUrunGrid.ReadOnly = true;
+            this.exceldenUrunGrid.RowHeadersVisible = false;
+            this.exceldenUrunGrid.RowTemplate.DefaultCellStyle.Padding = new Padding(3);
+            this.exceldenUrunGrid.RowTemplate.DefaultCellStyle.SelectionBackColor = Color.Silver;
+            this.exceldenUrunGrid.RowTemplate.DefaultCellStyle.SelectionForeColor = Color.Black;
+            this.exceldenUrunGrid.RowTemplate.Height = 30;
+            this.exceldenUrunGrid.Size = new Size(1350, 649);
+            this.exceldenUrunGrid.TabIndex = 3;
+            // 
+            // exceldenYukleFrm
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(1350, 727);
+            this.Controls.Add(this.splitContainer1);
+            this.Name = "exceldenYukleFrm";
+            this.Text = "Excelden Aktar";
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
+            this.splitContainer1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.exceldenUrunGrid)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
