@@ -1,0 +1,8 @@
+namespace WindowsFormsApp1
+{
+    public partial class OlcuBirimi_Tbl
+    {
+        public int Id { get; set; }
+        public string OlcuBirimi { get; set; }
+    }
+}
