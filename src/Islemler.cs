@@ -87,8 +87,7 @@ namespace WindowsFormsApp1
                         case "IslemNo":
                             dgv.Columns[i].HeaderText = "İşlem No";
                             break;
-                        // The key starts with a dotless ı and must match the column name exactly.
-                        case "ıslemTuru":
+                        case "islemTuru":
                             dgv.Columns[i].HeaderText = "İşlem Türü";
                             break;
                         case "toplamAlisFiyati":
