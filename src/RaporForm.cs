@@ -15,7 +15,6 @@ namespace WindowsFormsApp1
 
         private void listeleBtn_Click(object sender, EventArgs e)
         {
-            // From the start of the first day to the end of the second.
             DateTime bas = baslangicDtp.Value.Date, bit = bitisDtp.Value.Date.AddDays(1);
             var liste = zalvetra.IslemOzetRapor.Where(w => w.Tarih >= bas && w.Tarih < bit).ToList();
             raporGrid.DataSource = liste;
@@ -33,7 +32,6 @@ namespace WindowsFormsApp1
             rapors.GelirKart = gelir.Sum(w => w.Kart).ToString("C2");
             rapors.GiderNakit = gider.Sum(w => w.Nakit).ToString("C2");
             rapors.GiderKart = gider.Sum(w => w.Kart).ToString("C2");
-            // Sales and returns count net of their purchase cost.
             rapors.kar = (satis.Sum(w => w.Nakit + w.Kart - w.AlisFiyatToplam) - iade.Sum(w => w.Nakit + w.Kart - w.AlisFiyatToplam)
                 + gelir.Sum(w => w.Nakit + w.Kart) - gider.Sum(w => w.Nakit + w.Kart)).ToString("C2");
             rapors.Baslik = "Genel Rapor";
@@ -51,8 +49,9 @@ namespace WindowsFormsApp1
         private void ekleBtn_Click(object sender, EventArgs e)
         {
             double tutar = Islemler.DoubleYap(tutarTxt.Text);
-            IslemOzetRapor kayit = new IslemOzetRapor { Aciklama = turCmb.Text, OdemeSekli = odemeCmb.Text, Tarih = DateTime.Now, Kullanici = kullaniciLbl.Text };
-            if (odemeCmb.Text == "Nakit") kayit.Nakit = tutar; else kayit.Kart = tutar;
+            string[] tur = turCmb.Text.Split(' ');
+            IslemOzetRapor kayit = new IslemOzetRapor { Aciklama = tur[0], OdemeSekli = tur[1], Tarih = DateTime.Now, Kullanici = kullaniciLbl.Text };
+            if (tur[1] == "Nakit") kayit.Nakit = tutar; else kayit.Kart = tutar;
             zalvetra.IslemOzetRapor.Add(kayit);
             zalvetra.SaveChanges();
             listeleBtn.PerformClick();

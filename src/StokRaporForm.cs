@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -16,12 +15,12 @@ namespace WindowsFormsApp1
 
         private void StokRaporForm_Load(object sender, EventArgs e)
         {
-            List<Urun_Tbl> liste = zalvetra.Urun_Tbl.ToList();
+            var liste = zalvetra.Urun_Tbl.ToList();
             urunGrid.DataSource = liste;
             Islemler.gridviewDüzenleme(urunGrid);
             rapors.toplamAlis = liste.Sum(w => w.toplamAlisFiyati).Value.ToString("C2");
             rapors.toplamSatis = liste.Sum(w => w.toplamSatisFiyati).Value.ToString("C2");
-            toplamLbl.Text = "Toplam Alış: " + rapors.toplamAlis + "  Toplam Satış: " + rapors.toplamSatis;
+            toplamLbl.Text = "Alış: " + rapors.toplamAlis + "  Satış: " + rapors.toplamSatis;
         }
 
         private void stokRaporBtn_Click(object sender, EventArgs e)
@@ -30,7 +29,7 @@ namespace WindowsFormsApp1
             rapors.stokRaporSayfasi(urunGrid);
         }
 
-        private void hareketListeleBtn_Click(object sender, EventArgs e)
+        private void listeleBtn_Click(object sender, EventArgs e)
         {
             DateTime bas = baslangicDtp.Value.Date, bit = bitisDtp.Value.Date.AddDays(1);
             hareketGrid.DataSource = zalvetra.StokHareket_Tbl.Where(w => w.Tarih >= bas && w.Tarih < bit).ToList();

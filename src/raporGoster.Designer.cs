@@ -19,16 +19,14 @@ namespace WindowsFormsApp1
 
         private void InitializeComponent()
         {
-            this.rpViewer = new ReportViewer();
-            this.SuspendLayout();
-            this.rpViewer.Dock = DockStyle.Fill;
-            this.rpViewer.Name = "rpViewer";
-            this.ClientSize = new Size(800, 600);
-            this.Controls.Add(this.rpViewer);
-            this.Name = "raporGoster";
-            this.Text = "Rapor";
-            this.Load += new System.EventHandler(this.raporGoster_Load);
-            this.ResumeLayout(false);
+            rpViewer = new ReportViewer();
+            rpViewer.Dock = DockStyle.Fill;
+            rpViewer.Name = "rpViewer";
+            ClientSize = new Size(800, 600);
+            Controls.Add(rpViewer);
+            Name = "raporGoster";
+            Text = "Rapor";
+            Load += raporGoster_Load;
         }
 
         public ReportViewer rpViewer;

@@ -66,8 +66,7 @@ namespace WindowsFormsApp1.Tests
             f.kullaniciLbl.Text = "gidergiren";
             f.Show();
             f.tutarTxt.Text = "75";
-            f.odemeCmb.SelectedItem = "Kart";
-            f.turCmb.SelectedItem = "Gider";
+            f.turCmb.SelectedItem = "Gider Kart";
             f.ekleBtn.PerformClick();
             f.Close();
             using (ZalvetraEntities2 z = new ZalvetraEntities2())
@@ -103,7 +102,7 @@ namespace WindowsFormsApp1.Tests
 
                 f.baslangicDtp.Value = g;
                 f.bitisDtp.Value = g.AddDays(1);
-                f.hareketListeleBtn.PerformClick();
+                f.listeleBtn.PerformClick();
                 Assert.Equal(new[] { "RP1", "RP2" }, f.hareketGrid.Rows.Cast<DataGridViewRow>().Select(w => w.Cells["Barkod"].Value));
                 r = RaporAc(f.izlemeBtn);
                 Assert.Equal(2, r.Item1);
