@@ -14,7 +14,7 @@ namespace WindowsFormsApp1.Tests
         {
             using (ZalvetraEntities2 z = new ZalvetraEntities2())
             {
-                z.Urun_Tbl.Add(new Urun_Tbl { Barkod = barkod, SatisFiyati1 = 10, kdvDahil = 4, kdvOrani = 25, StokMiktari = stok, Tarih = DateTime.Now });
+                z.Urun_Tbl.Add(new Urun_Tbl { Barkod = barkod, UrunAd = barkod, Kategori = "Gıda", SatisFiyati1 = 10, kdvDahil = 4, kdvOrani = 25, StokMiktari = stok, Tarih = DateTime.Now });
                 z.SaveChanges();
             }
         }
