@@ -47,7 +47,7 @@ namespace WindowsFormsApp1
             for (int i1 = 0; i1 < i; i1++)
             {
                 Urun_Tbl uru=new Urun_Tbl();
-                if (exceldenUrunGrid.Rows[i1].Cells["Id"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["Id"].Value != DBNull.Value)
                 {
                     uru.Id = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["Id"].Value);
                 }
@@ -79,7 +79,7 @@ namespace WindowsFormsApp1
                 }
 
 
-                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value != DBNull.Value)
                 {
                     uru.SatisFiyati1 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
                 }
@@ -90,7 +90,7 @@ namespace WindowsFormsApp1
                 }
 
 
-                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value != DBNull.Value)
                 {
                     uru.SatisFiyati2 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value);
                 }
@@ -99,7 +99,7 @@ namespace WindowsFormsApp1
                     uru.SatisFiyati2 =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value != DBNull.Value)
                 {
                     uru.kdvDahil =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value);
                 }
@@ -109,7 +109,7 @@ namespace WindowsFormsApp1
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value != DBNull.Value)
                 {
                     uru.kdvHaric =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value);
                 }
@@ -119,7 +119,7 @@ namespace WindowsFormsApp1
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value != DBNull.Value)
                 {
                     uru.kdvOrani =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value);
                 }
@@ -129,7 +129,7 @@ namespace WindowsFormsApp1
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value != DBNull.Value)
                 {
                     uru.StokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
                 }
@@ -139,7 +139,7 @@ namespace WindowsFormsApp1
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value != DBNull.Value)
                 {
                     uru.KritikStokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value);
                 }
@@ -160,7 +160,7 @@ namespace WindowsFormsApp1
                 uru.Birim = exceldenUrunGrid.Rows[i1].Cells["Birim"].Value.ToString();
                 uru.Sinif = exceldenUrunGrid.Rows[i1].Cells["Sinif"].Value.ToString();
                 uru.Tarih = System.DateTime.Now;
-                if (exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value != DBNull.Value)
                 {
                     uru.Kullanici = exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value.ToString();
                 }
