@@ -118,6 +118,7 @@ namespace WindowsFormsApp1
             this.label12.Text = "S.K.T.";
             this.sktDtp.Location = new Point(492, 76);
             this.sktDtp.Name = "sktDtp";
+            this.sktDtp.Size = new Size(100, 20);
             this.sktDtp.Format = DateTimePickerFormat.Short;
             this.sktDtp.ShowCheckBox = true;
             this.sktDtp.Checked = false;

@@ -1,6 +1,6 @@
 // Stand-in for System.Data.OleDb with the ACE OLE DB provider (Windows only; Mono's OleDb is not
 // implemented): reads the Excel file named by Data Source through ExcelDataReader, first row as
-// column names (HDR=YES).
+// column names (HDR=YES). Left out of Windows builds (csproj).
 using System.Data.Common;
 using System.IO;
 using ExcelDataReader;
