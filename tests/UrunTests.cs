@@ -87,10 +87,10 @@ namespace WindowsFormsApp1.Tests
         {
             using (var z = new ZalvetraEntities2())
             {
-                if (!z.barkodYazdirmaAyarlari_Tbl.Any(w => w.Id == 1))
-                    z.barkodYazdirmaAyarlari_Tbl.Add(new barkodYazdirmaAyarlari_Tbl { urunFont = 8, fiyatFont = 8, noFont = 8, isyeriFont = 8 });
+                var ayar = z.barkodYazdirmaAyarlari_Tbl.FirstOrDefault(w => w.Id == 1) ?? z.barkodYazdirmaAyarlari_Tbl.Add(new barkodYazdirmaAyarlari_Tbl());
+                ayar.urunFont = ayar.fiyatFont = ayar.noFont = ayar.isyeriFont = 8;
                 if (!z.IsyeriBilgi_Tbl.Any()) z.IsyeriBilgi_Tbl.Add(new IsyeriBilgi_Tbl { IsyeriIsim = "Dükkan" });
-                z.Urun_Tbl.Add(new Urun_Tbl { Barkod = "U5P1", UrunAd = "Pil", Tarih = DateTime.Now });
+                z.Urun_Tbl.Add(new Urun_Tbl { Barkod = "U5P1", UrunAd = "Pil", Kategori = "Pil", Tarih = DateTime.Now });
                 z.SaveChanges();
             }
             var u = Ac();
