@@ -29,7 +29,7 @@ namespace WindowsFormsApp1
             ekleBtn = new Button();
             ozetLbl = new Label();
             raporGrid = new DataGridView();
-            ustPanel.Controls.AddRange(new Control[] { kullaniciLbl, baslangicDtp, bitisDtp, listeleBtn, raporBtn, tutarTxt, turCmb, ekleBtn, ozetLbl });
+            ustPanel.Controls.AddRange(new Control[] { kullaniciLbl, baslangicDtp, bitisDtp, listeleBtn, raporBtn, new Label { Text = "Tutar", AutoSize = true }, tutarTxt, turCmb, ekleBtn, ozetLbl });
             ustPanel.Dock = DockStyle.Top;
             ustPanel.Height = 120;
             kullaniciLbl.Name = "kullaniciLbl";

@@ -69,12 +69,16 @@ namespace WindowsFormsApp1
             sktDtp.Width = 100;
             kaydetBtn.Text = "Kaydet";
             kaydetBtn.Click += kaydetBtn_Click;
+            kaydetBtn.AutoSize = true;
             stokEkleBtn.Text = "Stok Ekle";
             stokEkleBtn.Click += stokEkleBtn_Click;
+            stokEkleBtn.AutoSize = true;
             exceldenYukleBtn.Text = "Excelden Yükle";
             exceldenYukleBtn.Click += exceldenYukleBtn_Click;
+            exceldenYukleBtn.AutoSize = true;
             barkodYazdirBtn.Text = "Barkod Yazdır";
             barkodYazdirBtn.Click += barkodYazdirBtn_Click;
+            barkodYazdirBtn.AutoSize = true;
             kullaniciLbl.AutoSize = true;
             kontrolLbl.Visible = false;
             urunGrid.AllowUserToAddRows = false;

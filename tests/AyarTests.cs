@@ -13,7 +13,7 @@ namespace WindowsFormsApp1.Tests
         /// Adds a row to the grid's list as the grid's new row does. Mono's grid throws on such an
         /// add to an empty list while it shows its own new row, so that row is turned off first.
         /// </summary>
-        public static void Ekle(DataGridView g, object satir)
+        internal static void Ekle(DataGridView g, object satir)
         {
             g.AllowUserToAddRows = false;
             ((IList)g.DataSource).Add(satir);
