@@ -51,6 +51,8 @@ namespace WindowsFormsApp1.Tests
                 v += "<row>" + string.Concat(s.Split(',').Select(h => h == "" ? "<c/>" : char.IsDigit(h[0]) ? "<c><v>" + h + "</v></c>" : "<c t=\"inlineStr\"><is><t>" + h + "</t></is></c>")) + "</row>";
             File.WriteAllText(k + "/xl/s.xml", m + "><sheetData>" + v + "</sheetData></worksheet>");
             ZipFile.CreateFromDirectory(k, k + ".xlsx");
+            // Mono's file dialog opens on the desktop folder and says so where there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Exception hata = null;
             var mesajlar = Ortam.Calistir(() => u.exceldenYukleBtn.PerformClick(), f =>
             {
