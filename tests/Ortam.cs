@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -43,7 +44,7 @@ namespace WindowsFormsApp1.Tests
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
-                foreach (Form f in AcikFormlar())
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible || gorulen.Contains(f)) continue;
                     gorulen.Add(f);
@@ -62,13 +63,6 @@ namespace WindowsFormsApp1.Tests
             try { action(); }
             finally { t.Stop(); t.Dispose(); }
             return mesajlar;
-        }
-
-        static List<Form> AcikFormlar()
-        {
-            List<Form> l = new List<Form>();
-            foreach (Form f in Application.OpenForms) l.Add(f);
-            return l;
         }
     }
 }
