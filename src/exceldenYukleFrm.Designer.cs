@@ -30,12 +30,15 @@ namespace WindowsFormsApp1
                 
                 System.Data.OleDb.OleDbConnection oda = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0;Data Source=" + ofd.FileName + "; Extended Properties='Excel 12.0 xml;HDR=YES;'");
                 oda.Open();
-                string sheetname = (string)oda.GetSchema("tables", new string[] { null, null, null, "TABLE" }).Rows[0]["TABLE_NAME"];
-                System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(string.Format("Select * From [{0}]", sheetname), oda);
-                System.Data.DataTable dtb = new System.Data.DataTable();
-                ad.Fill(dtb);
-                exceldenUrunGrid.DataSource = dtb;
-                oda.Close();
+                try
+                {
+                    string sheetname = (string)oda.GetSchema("tables", new string[] { null, null, null, "TABLE" }).Rows[0]["TABLE_NAME"];
+                    System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(string.Format("Select * From [{0}]", sheetname), oda);
+                    System.Data.DataTable dtb = new System.Data.DataTable();
+                    ad.Fill(dtb);
+                    exceldenUrunGrid.DataSource = dtb;
+                }
+                finally { oda.Close(); }
             }
 
         }
@@ -57,7 +60,7 @@ namespace WindowsFormsApp1
                     return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString() != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString() != "")
                 {
                     uru.UrunAd = exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString();
                 }
@@ -68,7 +71,7 @@ namespace WindowsFormsApp1
                 }
 
 
-                if (exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString() != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString() != "")
                 {
                     uru.Barkod = exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString();
                 }
@@ -148,7 +151,7 @@ namespace WindowsFormsApp1
                     uru.KritikStokMiktari = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString() != null)
+                if (exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString() != "")
                 {
                     uru.Kategori = exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString();
                 }

@@ -74,14 +74,18 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void ExcelImportAndTheEmptyIdMessage()
+        public void ExcelImportAndTheEmptyCellMessages()
         {
             var u = Ac();
             // Empty cells with fallbacks: SatisFiyati2, KritikStokMiktari, Kullanici.
             Assert.Empty(Yukle(u, "1,Kalem,U5X1,5,,4,3,20,3,,K,Adet,B", "2,Silgi,U5X2,2,4,1,0.8,20,7,1,K,Adet,B,ali"));
             Assert.Equal(new[] { "Kalem 5 3 Excel", "Silgi 4 1 ali" }, Urunler(u).Where(w => w.Barkod.StartsWith("U5X")).Select(w => w.UrunAd + " " + w.SatisFiyati2 + " " + w.KritikStokMiktari + " " + w.Kullanici));
+            // An empty required cell stops the row with its message.
             Assert.Equal(new[] { "Id Boş Geçilemez Row = 1" }, Yukle(u, ",Defter,U5Y1,5,5,4,3,20,3,3,K,Adet,B,ali"));
-            Assert.DoesNotContain(Urunler(u), w => w.Barkod == "U5Y1");
+            Assert.Equal(new[] { "Urun Adı Boş Geçilemez Row = 1" }, Yukle(u, "3,,U5Y2,5,5,4,3,20,3,3,K,Adet,B,ali"));
+            Assert.Equal(new[] { "Barkod Boş Geçilemez Row = 1" }, Yukle(u, "4,U5Y4,,5,5,4,3,20,3,3,K,Adet,B,ali"));
+            Assert.Equal(new[] { "Kategori Boş Geçilemez Row =1" }, Yukle(u, "5,Defter,U5Y3,5,5,4,3,20,3,3,,Adet,B,ali"));
+            Assert.DoesNotContain(Urunler(u), w => w.Barkod.StartsWith("U5Y") || w.UrunAd == "U5Y4");
         }
 
         [Fact]
