@@ -30,7 +30,7 @@ namespace WindowsFormsApp1
         {
             // A failed parse is not reported: TryParse leaves sayi at 0, so "abc" or an empty
             // string yields 0, indistinguishable from a real zero.
-            Double sayi; Double.TryParse(deger, NumberStyles.Currency, CultureInfo.CurrentUICulture.NumberFormat, out sayi);
+            Double sayi; Double.TryParse(deger, NumberStyles.Currency, CultureInfo.CurrentCulture.NumberFormat, out sayi);
             return sayi;
         }
 
@@ -226,12 +226,9 @@ namespace WindowsFormsApp1
         public static void BackUp()
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            // The dialog only lists files literally named 0.bak; the extension filter is not a
-            // wildcard.
-            sfd.Filter = "Veri Yedekleme Dosyasi|0.bak";
-            // ToShortDateString follows the current culture, so the name can contain separators
-            // such as slashes, which are not valid in a file name.
-            sfd.FileName = "Zalvetra_Barkodlu_Satis_Programi_" + DateTime.Now.ToShortDateString();
+            sfd.Filter = "Veri Yedekleme Dosyasi|*.bak";
+            // ToShortDateString follows the current culture; slashes in it would be read as folders.
+            sfd.FileName = "Zalvetra_Barkodlu_Satis_Programi_" + DateTime.Now.ToShortDateString().Replace('/', '.');
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -50,9 +52,16 @@ namespace WindowsFormsApp1.Tests
             Olay(f.miktarTxt, "OnKeyPress", harf);
             Assert.True(harf.Handled);
             Okut(f, "S1"); Okut(f, "S2", "3"); Okut(f, "S1", "2");
-            f.alinanParaTxt.Text = "100";
-            Assert.Equal(40.0, Islemler.DoubleYap(f.paraUstuLbl.Text));
-            f.nakitBtn.PerformClick();
+            // Amounts are read in the regional number format, here Turkish under an English UI.
+            CultureInfo bolge = Thread.CurrentThread.CurrentCulture, arayuz = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR"); Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+            try
+            {
+                f.alinanParaTxt.Text = "100,50";
+                Assert.Equal(40.5, Islemler.DoubleYap(f.paraUstuLbl.Text));
+                f.nakitBtn.PerformClick();
+            }
+            finally { Thread.CurrentThread.CurrentCulture = bolge; Thread.CurrentThread.CurrentUICulture = arayuz; }
             Assert.Equal(0, f.sepetGrid.Rows.Count);
             using (ZalvetraEntities2 z = new ZalvetraEntities2())
             {
@@ -62,7 +71,7 @@ namespace WindowsFormsApp1.Tests
                 Assert.Equal(1, z.SatisDetay.Count(w => w.IslemNo == no));
                 var s1 = z.Satis_Tbl.Single(w => w.IslemNo == no && w.Barkod == "S1");
                 Assert.True(s1.Miktar == 3 && s1.Toplam == 30 && s1.kdvTutari == 6);
-                Assert.Equal(2, z.Satis_Tbl.Count(w => w.IslemNo == no && w.OdemeSekli == "Nakit" && w.iade == false && w.ParaUstu == 40));
+                Assert.Equal(2, z.Satis_Tbl.Count(w => w.IslemNo == no && w.OdemeSekli == "Nakit" && w.iade == false && w.ParaUstu == 40.5));
                 var r = z.IslemOzetRapor.Single(w => w.IslemNo == no);
                 Assert.Equal(new object[] { 60.0, 0.0, 24.0, "Satış", false, "kasiyer" }, new object[] { r.Nakit, r.Kart, r.AlisFiyatToplam, r.Aciklama, r.Iade, r.Kullanici });
             }
