@@ -48,23 +48,24 @@ namespace WindowsFormsApp1
             // throws and printing stops.
             var barkodAyar = zalvetra.barkodYazdirmaAyarlari_Tbl.Where(w => w.Id == 1).First();
             var barkodBilgi = zalvetra.IsyeriBilgi_Tbl.FirstOrDefault();
-            // Only warns; drawing still goes ahead with a null image.
+            // Warns and draws nothing without an image.
             if (image == null)
             {
-                MessageBox.Show("İmage Boş barkodyazdir.cs"); ;
+                MessageBox.Show("İmage Boş barkodyazdir.cs"); return;
             }
 
             Font urunAdiFont = new Font("Calibri", barkodAyar.urunFont, FontStyle.Bold);
             Font fiyatFont = new Font("Calibri", barkodAyar.fiyatFont, FontStyle.Bold);
             Font noFont = new Font("Calibri", barkodAyar.noFont, FontStyle.Bold);
             Font isyeriFont = new Font("Calibri", barkodAyar.isyeriFont, FontStyle.Bold);
-            e.Graphics.DrawString(barkodBilgi.IsyeriIsim, isyeriFont, Brushes.Black, new Point(barkodAyar.isyeriX, barkodAyar.isyeriY));
+            e.Graphics.DrawString(barkodBilgi?.IsyeriIsim, isyeriFont, Brushes.Black, new Point(barkodAyar.isyeriX, barkodAyar.isyeriY));
             e.Graphics.DrawString(urunAD, urunAdiFont, Brushes.Black, new Point(barkodAyar.urunAdX, barkodAyar.urunAdY));
             e.Graphics.DrawImage(image, new Point(barkodAyar.konumX, barkodAyar.konumY));
             // The price string is parsed as a number and shown with the current culture's currency
             // symbol and two decimals.
             e.Graphics.DrawString(Convert.ToDouble(urunFiyat).ToString("C2"), fiyatFont, Brushes.Black, new Point(barkodAyar.fiyatX, barkodAyar.fiyatY));
             e.Graphics.DrawString(urunNo, noFont, Brushes.Black, new Point(barkodAyar.noX, barkodAyar.noY));
+            urunAdiFont.Dispose(); fiyatFont.Dispose(); noFont.Dispose(); isyeriFont.Dispose();
         }
     }
 }

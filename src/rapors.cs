@@ -101,6 +101,7 @@ namespace WindowsFormsApp1
             // ShowDialog blocks until the viewer closes, so the cursor stays as a wait cursor
             // until then.
             rpr.ShowDialog();
+            rpr.Dispose();
 
             Cursor.Current = Cursors.Default;
         }
@@ -150,6 +151,7 @@ namespace WindowsFormsApp1
 
             rpr.rpViewer.LocalReport.SetParameters(par);
             rpr.ShowDialog();
+            rpr.Dispose();
 
             Cursor.Current = Cursors.Default;
         }
@@ -198,6 +200,7 @@ namespace WindowsFormsApp1
 
             rpr.rpViewer.LocalReport.SetParameters(par);
             rpr.ShowDialog();
+            rpr.Dispose();
 
             Cursor.Current = Cursors.Default;
         }
