@@ -62,7 +62,7 @@ namespace WindowsFormsApp1
         private void ayarlarBtn_Click(object sender, EventArgs e)
         {
             ayarlarForm af = new ayarlarForm();
-            af.kullcaniciLbl.Text = kullaniciLbl.Text;
+            af.kullaniciLbl.Text = kullaniciLbl.Text;
             af.lis.Text = label1.Text;
             af.ShowDialog();
         }

@@ -18,7 +18,7 @@ namespace WindowsFormsApp1
 
         private void InitializeComponent()
         {
-            this.kullcaniciLbl = new Label();
+            this.kullaniciLbl = new Label();
             this.lis = new Label();
             this.tabControl1 = new TabControl();
             this.barkodTab = new TabPage();
@@ -29,8 +29,8 @@ namespace WindowsFormsApp1
             this.kullaniciGrid = new DataGridView();
             this.kaydetBtn = new Button();
             this.SuspendLayout();
-            this.kullcaniciLbl.Dock = DockStyle.Top;
-            this.kullcaniciLbl.Name = "kullcaniciLbl";
+            this.kullaniciLbl.Dock = DockStyle.Top;
+            this.kullaniciLbl.Name = "kullaniciLbl";
             this.lis.Name = "lis";
             this.lis.Visible = false;
             this.tabControl1.Dock = DockStyle.Fill;
@@ -58,7 +58,7 @@ namespace WindowsFormsApp1
             this.ClientSize = new Size(800, 450);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.kaydetBtn);
-            this.Controls.Add(this.kullcaniciLbl);
+            this.Controls.Add(this.kullaniciLbl);
             this.Controls.Add(this.lis);
             this.Name = "ayarlarForm";
             this.StartPosition = FormStartPosition.CenterScreen;
@@ -67,7 +67,7 @@ namespace WindowsFormsApp1
             this.ResumeLayout(false);
         }
 
-        public Label kullcaniciLbl;
+        public Label kullaniciLbl;
         public Label lis;
         private TabControl tabControl1;
         private TabPage barkodTab;
