@@ -8,8 +8,8 @@ namespace WindowsFormsApp1
     public partial class exceldenYukleFrm : Form
     {
         private SplitContainer splitContainer1;
-        private Button button2;
-        private Button button1;
+        private Button kaydetBtn;
+        private Button dosyaSecBtn;
         private DataGridView exceldenUrunGrid;
 
         ZalvetraEntities2 zalvetra=new ZalvetraEntities2();
@@ -20,7 +20,7 @@ namespace WindowsFormsApp1
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, System.EventArgs e)
+        private void dosyaSecBtn_Click(object sender, System.EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "Excel Dosyası |*.xlsx| Excel Dosyası |*.xls";
@@ -43,129 +43,128 @@ namespace WindowsFormsApp1
 
         }
 
-        private void button2_Click(object sender, System.EventArgs e)
+        private void kaydetBtn_Click(object sender, System.EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            int i = exceldenUrunGrid.Rows.Count;
-            for (int i1 = 0; i1 < i; i1++)
+            for (int i = 0; i < exceldenUrunGrid.Rows.Count; i++)
             {
                 Urun_Tbl uru=new Urun_Tbl();
-                if (exceldenUrunGrid.Rows[i1].Cells["Id"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["Id"].Value != DBNull.Value)
                 {
-                    uru.Id = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["Id"].Value);
+                    uru.Id = Convert.ToInt32(exceldenUrunGrid.Rows[i].Cells["Id"].Value);
                 }
                 else
                 {
-                    MessageBox.Show("Id Boş Geçilemez Row = "+(i1 + 1).ToString());
+                    MessageBox.Show("Id Boş Geçilemez Row = "+(i + 1).ToString());
                     return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString() != "")
+                if (exceldenUrunGrid.Rows[i].Cells["UrunAd"].Value.ToString() != "")
                 {
-                    uru.UrunAd = exceldenUrunGrid.Rows[i1].Cells["UrunAd"].Value.ToString();
+                    uru.UrunAd = exceldenUrunGrid.Rows[i].Cells["UrunAd"].Value.ToString();
                 }
                 else
                 {
-                    MessageBox.Show("Urun Adı Boş Geçilemez Row = " + (i1 + 1).ToString());
-                    return;
-                }
-
-
-                if (exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString() != "")
-                {
-                    uru.Barkod = exceldenUrunGrid.Rows[i1].Cells["Barkod"].Value.ToString();
-                }
-                else
-                {
-                    MessageBox.Show("Barkod Boş Geçilemez Row = " + (i1 + 1).ToString());
+                    MessageBox.Show("Urun Adı Boş Geçilemez Row = " + (i + 1).ToString());
                     return;
                 }
 
 
-                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["Barkod"].Value.ToString() != "")
                 {
-                    uru.SatisFiyati1 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
+                    uru.Barkod = exceldenUrunGrid.Rows[i].Cells["Barkod"].Value.ToString();
                 }
                 else
                 {
-                    MessageBox.Show("Satis Fiyati-1  Boş Geçilemez Row = " + (i1 + 1).ToString());
+                    MessageBox.Show("Barkod Boş Geçilemez Row = " + (i + 1).ToString());
                     return;
                 }
 
 
-                if (exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["SatisFiyati1"].Value != DBNull.Value)
                 {
-                    uru.SatisFiyati2 = Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati2"].Value);
+                    uru.SatisFiyati1 = Convert.ToDouble(exceldenUrunGrid.Rows[i].Cells["SatisFiyati1"].Value);
                 }
                 else
                 {
-                    uru.SatisFiyati2 =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["SatisFiyati1"].Value);
+                    MessageBox.Show("Satis Fiyati-1  Boş Geçilemez Row = " + (i + 1).ToString());
+                    return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value != DBNull.Value)
+
+                if (exceldenUrunGrid.Rows[i].Cells["SatisFiyati2"].Value != DBNull.Value)
                 {
-                    uru.kdvDahil =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvDahil"].Value);
+                    uru.SatisFiyati2 = Convert.ToDouble(exceldenUrunGrid.Rows[i].Cells["SatisFiyati2"].Value);
                 }
                 else
                 {
-                   MessageBox.Show("Kdv Dahil Boş Geçilemez Row =" + (i1 + 1).ToString());
+                    uru.SatisFiyati2 =Convert.ToDouble(exceldenUrunGrid.Rows[i].Cells["SatisFiyati1"].Value);
+                }
+
+                if (exceldenUrunGrid.Rows[i].Cells["kdvDahil"].Value != DBNull.Value)
+                {
+                    uru.kdvDahil =Convert.ToDouble(exceldenUrunGrid.Rows[i].Cells["kdvDahil"].Value);
+                }
+                else
+                {
+                   MessageBox.Show("Kdv Dahil Boş Geçilemez Row =" + (i + 1).ToString());
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["kdvHaric"].Value != DBNull.Value)
                 {
-                    uru.kdvHaric =Convert.ToDouble(exceldenUrunGrid.Rows[i1].Cells["kdvHaric"].Value);
+                    uru.kdvHaric =Convert.ToDouble(exceldenUrunGrid.Rows[i].Cells["kdvHaric"].Value);
                 }
                 else
                 {
-                     MessageBox.Show("Kdv Hariç Boş Geçilemez Row =" + (i1 + 1).ToString());
+                     MessageBox.Show("Kdv Hariç Boş Geçilemez Row =" + (i + 1).ToString());
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["kdvOrani"].Value != DBNull.Value)
                 {
-                    uru.kdvOrani =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["kdvOrani"].Value);
+                    uru.kdvOrani =Convert.ToInt32(exceldenUrunGrid.Rows[i].Cells["kdvOrani"].Value);
                 }
                 else
                 {
-                    MessageBox.Show("Kdv Oranı Boş Geçilemez Row =" + (i1 + 1).ToString());
+                    MessageBox.Show("Kdv Oranı Boş Geçilemez Row =" + (i + 1).ToString());
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["StokMiktari"].Value != DBNull.Value)
                 {
-                    uru.StokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
+                    uru.StokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i].Cells["StokMiktari"].Value);
                 }
                 else
                 {
-                     MessageBox.Show("Stok Miktari Boş Geçilemez Row =" + (i1 + 1).ToString());
+                     MessageBox.Show("Stok Miktari Boş Geçilemez Row =" + (i + 1).ToString());
                                         return;
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["KritikStokMiktari"].Value != DBNull.Value)
                 {
-                    uru.KritikStokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["KritikStokMiktari"].Value);
+                    uru.KritikStokMiktari =Convert.ToInt32(exceldenUrunGrid.Rows[i].Cells["KritikStokMiktari"].Value);
                 }
                 else
                 {
-                    uru.KritikStokMiktari = Convert.ToInt32(exceldenUrunGrid.Rows[i1].Cells["StokMiktari"].Value);
+                    uru.KritikStokMiktari = Convert.ToInt32(exceldenUrunGrid.Rows[i].Cells["StokMiktari"].Value);
                 }
 
-                if (exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString() != "")
+                if (exceldenUrunGrid.Rows[i].Cells["Kategori"].Value.ToString() != "")
                 {
-                    uru.Kategori = exceldenUrunGrid.Rows[i1].Cells["Kategori"].Value.ToString();
+                    uru.Kategori = exceldenUrunGrid.Rows[i].Cells["Kategori"].Value.ToString();
                 }
                 else
                 {
-                     MessageBox.Show("Kategori Boş Geçilemez Row =" + (i1 + 1).ToString());
+                     MessageBox.Show("Kategori Boş Geçilemez Row =" + (i + 1).ToString());
                                        return;
                 }
-                uru.Birim = exceldenUrunGrid.Rows[i1].Cells["Birim"].Value.ToString();
-                uru.Sinif = exceldenUrunGrid.Rows[i1].Cells["Sinif"].Value.ToString();
+                uru.Birim = exceldenUrunGrid.Rows[i].Cells["Birim"].Value.ToString();
+                uru.Sinif = exceldenUrunGrid.Rows[i].Cells["Sinif"].Value.ToString();
                 uru.Tarih = System.DateTime.Now;
-                if (exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value != DBNull.Value)
+                if (exceldenUrunGrid.Rows[i].Cells["Kullanici"].Value != DBNull.Value)
                 {
-                    uru.Kullanici = exceldenUrunGrid.Rows[i1].Cells["Kullanici"].Value.ToString();
+                    uru.Kullanici = exceldenUrunGrid.Rows[i].Cells["Kullanici"].Value.ToString();
                 }
                 else
                 {
@@ -191,8 +190,8 @@ namespace WindowsFormsApp1
         {
             DataGridViewCellStyle headerStyle = new DataGridViewCellStyle();
             this.splitContainer1 = new SplitContainer();
-            this.button2 = new Button();
-            this.button1 = new Button();
+            this.kaydetBtn = new Button();
+            this.dosyaSecBtn = new Button();
             this.exceldenUrunGrid = new DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
@@ -208,34 +207,34 @@ namespace WindowsFormsApp1
             this.splitContainer1.Location = new Point(0, 0);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Orientation = Orientation.Horizontal;
-            this.splitContainer1.Panel1.Controls.Add(this.button2);
-            this.splitContainer1.Panel1.Controls.Add(this.button1);
+            this.splitContainer1.Panel1.Controls.Add(this.kaydetBtn);
+            this.splitContainer1.Panel1.Controls.Add(this.dosyaSecBtn);
             this.splitContainer1.Panel2.Controls.Add(this.exceldenUrunGrid);
             this.splitContainer1.Size = new Size(1350, 727);
             this.splitContainer1.SplitterDistance = 74;
             this.splitContainer1.TabIndex = 0;
             // 
-            // button2
+            // kaydetBtn
             // 
-            this.button2.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-            this.button2.Location = new Point(1233, 12);
-            this.button2.Name = "button2";
-            this.button2.Size = new Size(105, 47);
-            this.button2.TabIndex = 0;
-            this.button2.Text = "Kaydet";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new EventHandler(this.button2_Click);
+            this.kaydetBtn.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.kaydetBtn.Location = new Point(1233, 12);
+            this.kaydetBtn.Name = "kaydetBtn";
+            this.kaydetBtn.Size = new Size(105, 47);
+            this.kaydetBtn.TabIndex = 0;
+            this.kaydetBtn.Text = "Kaydet";
+            this.kaydetBtn.UseVisualStyleBackColor = true;
+            this.kaydetBtn.Click += new EventHandler(this.kaydetBtn_Click);
             // 
-            // button1
+            // dosyaSecBtn
             // 
-            this.button1.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
-            this.button1.Location = new Point(12, 12);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(174, 47);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Excel Dosyasını Seç";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.dosyaSecBtn.Font = new Font("Microsoft Sans Serif", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(162)));
+            this.dosyaSecBtn.Location = new Point(12, 12);
+            this.dosyaSecBtn.Name = "dosyaSecBtn";
+            this.dosyaSecBtn.Size = new Size(174, 47);
+            this.dosyaSecBtn.TabIndex = 0;
+            this.dosyaSecBtn.Text = "Excel Dosyasını Seç";
+            this.dosyaSecBtn.UseVisualStyleBackColor = true;
+            this.dosyaSecBtn.Click += new EventHandler(this.dosyaSecBtn_Click);
             // 
             // exceldenUrunGrid
             // 

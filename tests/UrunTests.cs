@@ -59,7 +59,7 @@ namespace WindowsFormsApp1.Tests
                 try
                 {
                     if (f is exceldenYukleFrm)
-                        foreach (string b in new[] { "button1", "button2" }) ((Button)f.Controls.Find(b, true)[0]).PerformClick();
+                        foreach (string b in new[] { "dosyaSecBtn", "kaydetBtn" }) ((Button)f.Controls.Find(b, true)[0]).PerformClick();
                     else
                     {
                         // the file dialog
