@@ -28,17 +28,17 @@ namespace WindowsFormsApp1
             if (ofd.ShowDialog() == DialogResult.OK)
             {
                 
-                System.Data.OleDb.OleDbConnection oda = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0;Data Source=" + ofd.FileName + "; Extended Properties='Excel 12.0 xml;HDR=YES;'");
-                oda.Open();
+                System.Data.OleDb.OleDbConnection baglanti = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.ACE.OLEDB.16.0;Data Source=" + ofd.FileName + "; Extended Properties='Excel 12.0 xml;HDR=YES;'");
+                baglanti.Open();
                 try
                 {
-                    string sheetname = (string)oda.GetSchema("tables", new string[] { null, null, null, "TABLE" }).Rows[0]["TABLE_NAME"];
-                    System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(string.Format("Select * From [{0}]", sheetname), oda);
+                    string sheetname = (string)baglanti.GetSchema("tables", new string[] { null, null, null, "TABLE" }).Rows[0]["TABLE_NAME"];
+                    System.Data.OleDb.OleDbDataAdapter ad = new System.Data.OleDb.OleDbDataAdapter(string.Format("Select * From [{0}]", sheetname), baglanti);
                     System.Data.DataTable dtb = new System.Data.DataTable();
                     ad.Fill(dtb);
                     exceldenUrunGrid.DataSource = dtb;
                 }
-                finally { oda.Close(); }
+                finally { baglanti.Close(); }
             }
 
         }
